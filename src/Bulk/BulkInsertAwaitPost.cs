@@ -1,0 +1,9 @@
+namespace BravaLor.Integrations.RUS2015.RUS.Bulk
+{
+    /// <summary>
+    /// Posts the await reference for a pending insert.
+    /// </summary>
+    public class BulkInsertAwaitPost : ApiFinalizeAwaitPost
+    {
+    }
+}

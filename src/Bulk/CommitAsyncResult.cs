@@ -1,0 +1,9 @@
+namespace BravaLor.Integrations.RUS2015.RUS.Bulk
+{
+    /// <summary>
+    /// The result of an async commit is just the await reference.
+    /// </summary>
+    public class CommitAsyncResult : ApiFinalizeAsyncResponse
+    {
+    }
+}

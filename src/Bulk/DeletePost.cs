@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace BravaLor.Integrations.RUS2015.RUS.Bulk
+{
+    /// <summary>
+    /// Lists the records to delete by their RusId values.
+    /// </summary>
+    public class DeletePost : ApiPost
+    {
+        public List<string> RusIds { get; set; }
+    }
+}
